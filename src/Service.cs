@@ -10,6 +10,122 @@ namespace TORVOVAN.Hnt_GZ_ChipManager.UI {
     
     
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="Hnt_Chip_WebServiceSoap", Namespace="http://tempuri.org/")]
+    public partial class Hnt_Chip_WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback GetChipInfosOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetFactoryInfosOperationCompleted;
+        
+        /// <remarks/>
+        public Hnt_Chip_WebService() {
+            string urlSetting = System.Configuration.ConfigurationManager.AppSettings["Hnt_Chip_WebServiceUrl"];
+            if ((urlSetting != null)) {
+                this.Url = urlSetting;
+            }
+        }
+        
+        /// <remarks/>
+        public event GetChipInfosCompletedEventHandler GetChipInfosCompleted;
+        
+        /// <remarks/>
+        public event GetFactoryInfosCompletedEventHandler GetFactoryInfosCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetVersion", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetVersion() {
+            object[] results = this.Invoke("GetVersion", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Login", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string Login(string loginName, string loginPwd, out string message) {
+            object[] results = this.Invoke("Login", new object[] {
+                        loginName,
+                        loginPwd});
+            message = ((string)(results[1]));
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetProjectInfo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ProjectInfo GetProjectInfo(string loginName, string loginPwd, out string message) {
+            object[] results = this.Invoke("GetProjectInfo", new object[] {
+                        loginName,
+                        loginPwd});
+            message = ((string)(results[1]));
+            return ((ProjectInfo)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetChipInfos", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ChipInfo[] GetChipInfos(string loginName, string loginPwd, int pageIndex, out int totalCount, out int pageSize, out string message) {
+            object[] results = this.Invoke("GetChipInfos", new object[] {
+                        loginName,
+                        loginPwd,
+                        pageIndex});
+            totalCount = ((int)(results[1]));
+            pageSize = ((int)(results[2]));
+            message = ((string)(results[3]));
+            return ((ChipInfo[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetChipInfosAsync(string loginName, string loginPwd, int pageIndex) {
+            if ((this.GetChipInfosOperationCompleted == null)) {
+                this.GetChipInfosOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetChipInfosOperationCompleted);
+            }
+            this.InvokeAsync("GetChipInfos", new object[] {
+                        loginName,
+                        loginPwd,
+                        pageIndex}, this.GetChipInfosOperationCompleted, null);
+        }
+        
+        private void OnGetChipInfosOperationCompleted(object arg) {
+            if ((this.GetChipInfosCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetChipInfosCompleted(this, new GetChipInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetFactoryInfos", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public FactoryInfo[] GetFactoryInfos(string loginName, string loginPwd, int pageIndex, out int totalCount, out int pageSize, out string message) {
+            object[] results = this.Invoke("GetFactoryInfos", new object[] {
+                        loginName,
+                        loginPwd,
+                        pageIndex});
+            totalCount = ((int)(results[1]));
+            pageSize = ((int)(results[2]));
+            message = ((string)(results[3]));
+            return ((FactoryInfo[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetFactoryInfosAsync(string loginName, string loginPwd, int pageIndex) {
+            if ((this.GetFactoryInfosOperationCompleted == null)) {
+                this.GetFactoryInfosOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetFactoryInfosOperationCompleted);
+            }
+            this.InvokeAsync("GetFactoryInfos", new object[] {
+                        loginName,
+                        loginPwd,
+                        pageIndex}, this.GetFactoryInfosOperationCompleted, null);
+        }
+        
+        private void OnGetFactoryInfosOperationCompleted(object arg) {
+            if ((this.GetFactoryInfosCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetFactoryInfosCompleted(this, new GetFactoryInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+    
+    
+    /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
@@ -345,6 +461,14 @@ namespace TORVOVAN.Hnt_GZ_ChipManager.UI {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public delegate void GetChipInfosCompletedEventHandler(object sender, GetChipInfosCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public delegate void GetFactoryInfosCompletedEventHandler(object sender, GetFactoryInfosCompletedEventArgs e);
     
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
