@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -46,7 +47,29 @@ namespace TORVOVAN.Hnt_GZ_ChipManager.Tests
             Assert.Equal("654321", Parameters.LoginPwd);
             Assert.Equal("GZ2012002", Parameters.GcNum);
             Assert.Equal("番禺安置房", Parameters.ProjectName);
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), Parameters.CurrentDate);
             Assert.Equal("[RFID]\r\nRFIDDevType=2", File.ReadAllText(IniFile));
+        }
+
+        [Fact]
+        public void WrongCheckCodeKeepsOnlyAccount()
+        {
+            StartService();
+            using (FrmLogin frm = new FrmLogin())
+            {
+                Image image = Get<PictureBox>(frm, "pbxCheckCode").Image;
+                Get<TextBox>(frm, "txtLoginName").Text = "jl01";
+                Get<TextBox>(frm, "txtLoginPwd").Text = "123456";
+                // 验证码不用 0
+                Get<TextBox>(frm, "txtCheckCode").Text = "0000";
+                ClickClosingMessage(frm, "btnLogin");
+
+                Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+                Assert.Equal("jl01", Get<TextBox>(frm, "txtLoginName").Text);
+                Assert.Equal("", Get<TextBox>(frm, "txtLoginPwd").Text);
+                Assert.Equal("", Get<TextBox>(frm, "txtCheckCode").Text);
+                Assert.NotSame(image, Get<PictureBox>(frm, "pbxCheckCode").Image);
+            }
         }
 
         [Fact]
