@@ -52,8 +52,10 @@ namespace TORVOVAN.Hnt_GZ_ChipManager.UI
                 writeConfig();
                 // Chip info opens without login; the vendor choice is saved first so the reader
                 // form sees the current selection in the ini file.
-                FrmReadChipInfo frm = new FrmReadChipInfo();
-                frm.ShowDialog();
+                using (FrmReadChipInfo frm = new FrmReadChipInfo())
+                {
+                    frm.ShowDialog();
+                }
             };
             //3.登录
             btnLogin.Click += (s, e) => {
