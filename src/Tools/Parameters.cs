@@ -13,7 +13,7 @@ namespace TORVOVAN.Hnt_GZ_ChipManager.UI.Tools
         /// Session state shared by all forms; empty until a login succeeds and not cleared by this
         /// class.
         /// </summary>
-        private static string _loginNmae;
+        private static string _loginName;
         /// <summary>
         /// Kept in plain text for the session because later service calls may need it.
         /// </summary>
@@ -27,11 +27,11 @@ namespace TORVOVAN.Hnt_GZ_ChipManager.UI.Tools
         /// </summary>
         public static string LoginName {
             get {
-                return _loginNmae;
+                return _loginName;
             }
             set
             {
-                _loginNmae = value;
+                _loginName = value;
             }
         }
         /// <summary>
