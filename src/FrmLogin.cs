@@ -133,7 +133,7 @@ namespace TORVOVAN.Hnt_GZ_ChipManager.UI
                         string message = string.Empty;
                         // Failure is signalled only by a non-empty out message; the returned
                         // string is not inspected.
-                        string loginMessage = webservice.Login(txtLoginName.Text, txtLoginPwd.Text, out message);
+                        webservice.Login(txtLoginName.Text, txtLoginPwd.Text, out message);
                           
                         if (!string.IsNullOrEmpty(message))
                         {
